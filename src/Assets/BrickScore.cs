@@ -7,7 +7,7 @@ public class BrickScore : MonoBehaviour {
 	private static int numBricks = 0;
 	public GUIText scores;
 
-	int num = 0;
+	int hits = 0;
 
 
 	// Use this for initialization
@@ -22,7 +22,7 @@ public class BrickScore : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update () {
-		GameObject.Find ("Scoreboard").guiText.text = "Score: " + (num * 100);
+		GameObject.Find ("Scoreboard").guiText.text = "Score: " + (hits * 100);
 		if(score == 1500){
 			Application.LoadLevel("winner");
 		}
@@ -30,7 +30,7 @@ public class BrickScore : MonoBehaviour {
 
 	void OnCollisionEnter(Collision col){
 		if(col.gameObject.name == "Brick"){
-			num++;
+			hits++;
 			AddPoint();
 		}
 	}
